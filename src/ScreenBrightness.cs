@@ -15,7 +15,7 @@ public class ScreenBrightness
 	{
 		if (androidJavaObject != null)
 		{
-			androidJavaObject.CallStatic("setBrightness");
+			androidJavaObject.CallStatic("setBrightness", val);
 		}
 	}
 

@@ -1,0 +1,4 @@
+public class GameEngine
+{
+	public static int stage_num;
+}
